@@ -85,6 +85,29 @@ namespace EASYCTXLib
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+		/// <summary>
+		/// Unadvises every subscribed sink and lets go of the connection point. Before Init() has
+		/// run there is nothing to undo.
+		/// </summary>
+		public void Finalize()
+		{
+			if (this.m_ConnectionPoint == null)
+				return;
+			foreach (_DFormularEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+				this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+			this.m_ConnectionPoint = null;
+			this.m_aEventSinkHelpers = null;
+		}
+	}
+
+	/// <summary>
+	/// Joins the .NET event interface to its source dispinterface and its provider.
+	/// </summary>
+	[ComEventInterface(typeof(_DFormularEvents), typeof(_DFormularEvents_EventProvider))]
+	[TypeLibType((short) 16)]
+	[ComVisible(false)]
+	public interface _DFormularEvents_Event
+	{
 	}
 
 	/// <summary>
@@ -151,6 +174,29 @@ namespace EASYCTXLib
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+		/// <summary>
+		/// Unadvises every subscribed sink and lets go of the connection point. Before Init() has
+		/// run there is nothing to undo.
+		/// </summary>
+		public void Finalize()
+		{
+			if (this.m_ConnectionPoint == null)
+				return;
+			foreach (_DDokumentEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+				this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+			this.m_ConnectionPoint = null;
+			this.m_aEventSinkHelpers = null;
+		}
+	}
+
+	/// <summary>
+	/// Joins the .NET event interface to its source dispinterface and its provider.
+	/// </summary>
+	[ComEventInterface(typeof(_DDokumentEvents), typeof(_DDokumentEvents_EventProvider))]
+	[TypeLibType((short) 16)]
+	[ComVisible(false)]
+	public interface _DDokumentEvents_Event
+	{
 	}
 
 	/// <summary>
@@ -210,6 +256,29 @@ namespace EASYCTXLib
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+		/// <summary>
+		/// Unadvises every subscribed sink and lets go of the connection point. Before Init() has
+		/// run there is nothing to undo.
+		/// </summary>
+		public void Finalize()
+		{
+			if (this.m_ConnectionPoint == null)
+				return;
+			foreach (_DEinstellungEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+				this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+			this.m_ConnectionPoint = null;
+			this.m_aEventSinkHelpers = null;
+		}
+	}
+
+	/// <summary>
+	/// Joins the .NET event interface to its source dispinterface and its provider.
+	/// </summary>
+	[ComEventInterface(typeof(_DEinstellungEvents), typeof(_DEinstellungEvents_EventProvider))]
+	[TypeLibType((short) 16)]
+	[ComVisible(false)]
+	public interface _DEinstellungEvents_Event
+	{
 	}
 
 	/// <summary>
@@ -269,6 +338,29 @@ namespace EASYCTXLib
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+		/// <summary>
+		/// Unadvises every subscribed sink and lets go of the connection point. Before Init() has
+		/// run there is nothing to undo.
+		/// </summary>
+		public void Finalize()
+		{
+			if (this.m_ConnectionPoint == null)
+				return;
+			foreach (_DBuchungEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+				this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+			this.m_ConnectionPoint = null;
+			this.m_aEventSinkHelpers = null;
+		}
+	}
+
+	/// <summary>
+	/// Joins the .NET event interface to its source dispinterface and its provider.
+	/// </summary>
+	[ComEventInterface(typeof(_DBuchungEvents), typeof(_DBuchungEvents_EventProvider))]
+	[TypeLibType((short) 16)]
+	[ComVisible(false)]
+	public interface _DBuchungEvents_Event
+	{
 	}
 
 	/// <summary>
@@ -309,6 +401,148 @@ namespace EASYCTXLib
 		/// </summary>
 		[DispId(-552)][MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern void AboutBox();
+		[DispId(0)]
+		public virtual extern int _ID
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(1)]
+		public virtual extern int ID
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(2)]
+		public virtual extern decimal Betrag
+		{
+			[return: MarshalAs(UnmanagedType.Currency)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[param: MarshalAs(UnmanagedType.Currency)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(3)]
+		public virtual extern double MWSt
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(4)]
+		public virtual extern short AbschreibungNr
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(5)]
+		public virtual extern short AbschreibungJahre
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(6)]
+		public virtual extern string Beschreibung
+		{
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[param: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(7)]
+		public virtual extern DateTime Datum
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(8)]
+		public virtual extern string Konto
+		{
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[param: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(9)]
+		public virtual extern string Belegnummer
+		{
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[param: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(10)]
+		public virtual extern decimal AbschreibungRestwert
+		{
+			[return: MarshalAs(UnmanagedType.Currency)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[param: MarshalAs(UnmanagedType.Currency)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(11)]
+		public virtual extern bool AbschreibungDegressiv
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(12)]
+		public virtual extern double AbschreibungSatz
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(17)]
+		public virtual extern int AbschreibungGenauigkeit
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(18)]
+		public virtual extern string Betrieb
+		{
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[param: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(19)]
+		public virtual extern string Bestandskonto
+		{
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[param: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
 	}
 
 	/// <summary>
@@ -466,6 +700,170 @@ namespace EASYCTXLib
 			, [MarshalAs(UnmanagedType.BStr)] string SchluesselName, [MarshalAs(UnmanagedType.BStr)] string Wert);
 		[DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void AboutBox();
+		[DispId(0)]
+		int _ID
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(1)]
+		int ID
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(2)]
+		decimal Betrag
+		{
+			[return: MarshalAs(UnmanagedType.Currency)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[param: MarshalAs(UnmanagedType.Currency)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(3)]
+		double MWSt
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(4)]
+		short AbschreibungNr
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(5)]
+		short AbschreibungJahre
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(6)]
+		string Beschreibung
+		{
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[param: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(7)]
+		DateTime Datum
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(8)]
+		string Konto
+		{
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[param: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(9)]
+		string Belegnummer
+		{
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[param: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(10)]
+		decimal AbschreibungRestwert
+		{
+			[return: MarshalAs(UnmanagedType.Currency)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[param: MarshalAs(UnmanagedType.Currency)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(11)]
+		bool AbschreibungDegressiv
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(12)]
+		double AbschreibungSatz
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(17)]
+		int AbschreibungGenauigkeit
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(18)]
+		string Betrieb
+		{
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[param: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(19)]
+		string Bestandskonto
+		{
+			[return: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[param: MarshalAs(UnmanagedType.BStr)]
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+	}
+
+	/// <summary>
+	/// Source dispinterface of the buchung events. Its GUID is the IID that the event provider
+	/// looks up with FindConnectionPoint.
+	/// </summary>
+	[ComImport]
+	[Guid("4B052FCF-4F4C-4DF0-9F54-7CA852C3E9BE")]
+	[InterfaceType((short) 2)]
+	[TypeLibType((short) 0x1000)]
+	public interface _DBuchungEvents
+	{
+	}
+
+	/// <summary>
+	/// Coclass interface: _DBuchung plus its events, with _DBuchung's GUID.
+	/// </summary>
+	[ComImport]
+	[Guid("A0D24962-B111-4E4A-8649-589FD6845772")]
+	[CoClass(typeof(BuchungClass))]
+	public interface Buchung : _DBuchung, _DBuchungEvents_Event
+	{
 	}
 
 	/// <summary>
@@ -509,5 +907,27 @@ namespace EASYCTXLib
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(-552)]
 		void AboutBox();
+	}
+
+	/// <summary>
+	/// Source dispinterface of the dokument events. Its GUID is the IID that the event provider
+	/// looks up with FindConnectionPoint.
+	/// </summary>
+	[ComImport]
+	[Guid("BD5B39D5-30D3-4AD8-96A3-C47DF19A4DFE")]
+	[InterfaceType((short) 2)]
+	[TypeLibType((short) 0x1000)]
+	public interface _DDokumentEvents
+	{
+	}
+
+	/// <summary>
+	/// Coclass interface: _DDokument plus its events, with _DDokument's GUID.
+	/// </summary>
+	[ComImport]
+	[Guid("0874CEC1-2DF3-415A-AEC9-BE6CA1C19F02")]
+	[CoClass(typeof(DokumentClass))]
+	public interface Dokument : _DDokument, _DDokumentEvents_Event
+	{
 	}
 }

@@ -39,6 +39,28 @@ namespace EASYCTXLib
     }
     
     /// <summary>
+    /// Source dispinterface of the settings events. Its GUID is the IID that the event provider
+    /// looks up with FindConnectionPoint.
+    /// </summary>
+    [GuidAttribute("9910463D-5929-4E27-8368-4CC0932ACF62")]
+    [ComImportAttribute()]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    public interface _DEinstellungEvents
+    {
+    }
+    
+    /// <summary>
+    /// Coclass interface: _DEinstellung plus its events, with _DEinstellung's GUID.
+    /// </summary>
+    [GuidAttribute("8BDFADF1-8317-4EBA-88BB-E5BC1290DD72")]
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(EinstellungClass))]
+    public interface Einstellung : _DEinstellung, _DEinstellungEvents_Event
+    {
+    }
+    
+    /// <summary>
     /// Shares its GUID prefix with _DEinstellung and differs only in the last digit; each interface
     /// must keep its own exact GUID or the cast to it fails with E_NOINTERFACE.
     /// </summary>
@@ -121,5 +143,27 @@ namespace EASYCTXLib
         [DispIdAttribute(-552)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AboutBox();
+    }
+    
+    /// <summary>
+    /// Source dispinterface of the form events. Its GUID is the IID that the event provider
+    /// looks up with FindConnectionPoint.
+    /// </summary>
+    [GuidAttribute("9910463D-5929-4E27-8368-4CC0932ACF64")]
+    [ComImportAttribute()]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    public interface _DFormularEvents
+    {
+    }
+    
+    /// <summary>
+    /// Coclass interface: _DFormular plus its events, with _DFormular's GUID.
+    /// </summary>
+    [GuidAttribute("8BDFADF1-8317-4EBA-88BB-E5BC1290DD74")]
+    [ComImportAttribute()]
+    [CoClassAttribute(typeof(FormularClass))]
+    public interface Formular : _DFormular, _DFormularEvents_Event
+    {
     }
 }
