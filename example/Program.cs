@@ -56,7 +56,10 @@ internal static class Program
         {
             string name = formular.HoleFormularnamen(i, "EUER");
             if (name != "")
-                Console.WriteLine($"Formular mit 'EUER': {gewaehlt = name}");
+            {
+                gewaehlt = name;
+                Console.WriteLine($"Formular mit 'EUER': {name}");
+            }
             Console.WriteLine($"Pfad {i}: {formular.HoleFormularpfad(i)}");
         }
         formular.WaehleFormular(gewaehlt);

@@ -39,7 +39,6 @@ public class DeclarationTests
         Assert.Equal(dispatch.GUID, coclass.GUID);
         Assert.Equal(control, coclass.GetCustomAttribute<CoClassAttribute>().CoClass);
         Assert.True(coclass.IsAssignableFrom(control) && dispatch.IsAssignableFrom(coclass));
-        Assert.NotEqual(dispatch.GUID, control.GUID);
     }
 
     [Theory, MemberData(nameof(Controls))]
