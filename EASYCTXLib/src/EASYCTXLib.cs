@@ -104,7 +104,7 @@ namespace EASYCTXLib
 	/// Joins the .NET event interface to its source dispinterface and its provider.
 	/// </summary>
 	[ComEventInterface(typeof(_DFormularEvents), typeof(_DFormularEvents_EventProvider))]
-	[TypeLibType((short) 16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public interface _DFormularEvents_Event
 	{
@@ -193,7 +193,7 @@ namespace EASYCTXLib
 	/// Joins the .NET event interface to its source dispinterface and its provider.
 	/// </summary>
 	[ComEventInterface(typeof(_DDokumentEvents), typeof(_DDokumentEvents_EventProvider))]
-	[TypeLibType((short) 16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public interface _DDokumentEvents_Event
 	{
@@ -275,7 +275,7 @@ namespace EASYCTXLib
 	/// Joins the .NET event interface to its source dispinterface and its provider.
 	/// </summary>
 	[ComEventInterface(typeof(_DEinstellungEvents), typeof(_DEinstellungEvents_EventProvider))]
-	[TypeLibType((short) 16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public interface _DEinstellungEvents_Event
 	{
@@ -357,21 +357,21 @@ namespace EASYCTXLib
 	/// Joins the .NET event interface to its source dispinterface and its provider.
 	/// </summary>
 	[ComEventInterface(typeof(_DBuchungEvents), typeof(_DBuchungEvents_EventProvider))]
-	[TypeLibType((short) 16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public interface _DBuchungEvents_Event
 	{
 	}
 
 	/// <summary>
-	/// COM class for one booking. TypeLibType 34 is FCanCreate plus FControl. The event interface
-	/// list in ComSourceInterfaces is a string ended by two nulls.
+	/// COM class for one booking. The event interface list in ComSourceInterfaces is a string ended
+	/// by two nulls.
 	/// </summary>
 	[ComImport]
 	[DefaultMember("_ID")]
 	[Guid("3BC20630-93BA-47B2-82D1-820C7F1986A1")]
-	[TypeLibType((short) 34)]
-	[ClassInterface((short) 0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("EASYCTXLib._DBuchungEvents\0\0")]
 	public class BuchungClass : _DBuchung, Buchung, _DBuchungEvents_Event
 	{
@@ -551,8 +551,8 @@ namespace EASYCTXLib
 	/// </summary>
 	[ComImport]
 	[Guid("ED09076F-B744-47A1-8D60-F9EF093F19F0")]
-	[TypeLibType((short) 34)]
-	[ClassInterface((short) 0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("EASYCTXLib._DDokumentEvents\0\0")]
 	public class DokumentClass : _DDokument, Dokument, _DDokumentEvents_Event
 	{
@@ -605,11 +605,11 @@ namespace EASYCTXLib
 	/// <summary>
 	/// COM class for program settings, looked up by a string ID.
 	/// </summary>
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("EASYCTXLib._DEinstellungEvents\0\0")]
 	[Guid("DFA091A6-D040-444F-800A-656BEA3361C3")]
 	[ComImport]
-	[TypeLibType((short) 34)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
 	public class EinstellungClass : _DEinstellung, Einstellung, _DEinstellungEvents_Event
 	{
 		[DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -625,9 +625,9 @@ namespace EASYCTXLib
 	/// COM class for tax forms. Its GUID differs from EinstellungClass only in the last digit, so
 	/// the two must not be swapped.
 	/// </summary>
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("EASYCTXLib._DFormularEvents\0\0")]
-	[TypeLibType((short) 34)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
 	[Guid("DFA091A6-D040-444F-800A-656BEA3361C4")]
 	[ComImport]
 	public class FormularClass : _DFormular, Formular, _DFormularEvents_Event
@@ -674,15 +674,14 @@ namespace EASYCTXLib
 	}
 
 	/// <summary>
-	/// Dispatch-only interface (InterfaceType 2). Members are bound by DispId, not by their order,
-	/// so changing a DispId breaks calls while reordering members does not. TypeLibType 0x1010 is
-	/// FDispatchable plus FHidden.
+	/// Dispatch-only interface. Members are bound by DispId, not by their order, so changing a
+	/// DispId breaks calls while reordering members does not.
 	/// </summary>
 	[ComImport]
 	[Guid("A0D24962-B111-4E4A-8649-589FD6845772")]
-	[InterfaceType((short) 2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[DefaultMember("_ID")]
-	[TypeLibType((short) 0x1010)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface _DBuchung
 	{
 		[DispId(13), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -850,8 +849,8 @@ namespace EASYCTXLib
 	/// </summary>
 	[ComImport]
 	[Guid("4B052FCF-4F4C-4DF0-9F54-7CA852C3E9BE")]
-	[InterfaceType((short) 2)]
-	[TypeLibType((short) 0x1000)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface _DBuchungEvents
 	{
 	}
@@ -871,8 +870,8 @@ namespace EASYCTXLib
 	/// </summary>
 	[Guid("0874CEC1-2DF3-415A-AEC9-BE6CA1C19F02")]
 	[ComImport]
-	[InterfaceType((short) 2)]
-	[TypeLibType((short) 0x1010)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface _DDokument
 	{
 		[DispId(9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -915,8 +914,8 @@ namespace EASYCTXLib
 	/// </summary>
 	[ComImport]
 	[Guid("BD5B39D5-30D3-4AD8-96A3-C47DF19A4DFE")]
-	[InterfaceType((short) 2)]
-	[TypeLibType((short) 0x1000)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface _DDokumentEvents
 	{
 	}
