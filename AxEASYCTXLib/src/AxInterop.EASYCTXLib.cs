@@ -336,8 +336,7 @@ namespace AxEASYCTXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HoleNetto", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            decimal ret = this.ocx.HoleNetto();
-            return ret;
+            return this.ocx.HoleNetto();
         }
         
         /// <summary>
@@ -348,8 +347,7 @@ namespace AxEASYCTXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HoleBuchungsjahrNetto", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            decimal ret = this.ocx.HoleBuchungsjahrNetto(dokID);
-            return ret;
+            return this.ocx.HoleBuchungsjahrNetto(dokID);
         }
 
         /// <summary>
@@ -360,8 +358,7 @@ namespace AxEASYCTXLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("HoleBenutzerdefWert", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.HoleBenutzerdefWert(pluginName, schluesselName);
-            return ret;
+            return this.ocx.HoleBenutzerdefWert(pluginName, schluesselName);
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace EASYCTXLib
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// The interface ID of the outgoing event interface. It must match the source object's
 			// type library, or FindConnectionPoint finds nothing.
-			Guid cookieRef = new Guid(new byte[]{
+			Guid eventInterfaceID = new Guid(new byte[]{
 														 61,
 														 70,
 														 16,
@@ -63,8 +63,8 @@ namespace EASYCTXLib
 														 100});
 			// FindConnectionPoint fails with a COM error if the source does not expose this
 			// interface, and no list is created then.
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref cookieRef, out connectionPoint);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceID, out connectionPoint);
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -139,7 +139,7 @@ namespace EASYCTXLib
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// Interface ID of the document event interface. It must match the source object, or
 			// the lookup fails.
-			Guid cookieRef = new Guid(new byte[]{
+			Guid eventInterfaceID = new Guid(new byte[]{
 														 213,
 														 57,
 														 91,
@@ -156,8 +156,8 @@ namespace EASYCTXLib
 														 154,
 														 77,
 														 254});
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref cookieRef, out connectionPoint);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceID, out connectionPoint);
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -225,7 +225,7 @@ namespace EASYCTXLib
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// Interface ID of the settings event interface. It must match the source object, or
 			// the lookup fails.
-			Guid cookieRef = new Guid(new byte[]{
+			Guid eventInterfaceID = new Guid(new byte[]{
 														 61,
 														 70,
 														 16,
@@ -242,8 +242,8 @@ namespace EASYCTXLib
 														 42,
 														 207,
 														 98});
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref cookieRef, out connectionPoint);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceID, out connectionPoint);
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -307,7 +307,7 @@ namespace EASYCTXLib
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// Interface ID of the booking event interface. It must match the source object, or the
 			// lookup fails.
-			Guid cookieRef = new Guid(new byte[]{
+			Guid eventInterfaceID = new Guid(new byte[]{
 														 207,
 														 47,
 														 5,
@@ -324,8 +324,8 @@ namespace EASYCTXLib
 														 195,
 														 233,
 														 190});
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref cookieRef, out connectionPoint);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) connectionPoint;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceID, out connectionPoint);
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
