@@ -1,4 +1,4 @@
-// Runs every job of the library through the EASYCTXLib interfaces, against the stand-in for the
+// Uses all four controls through the EASYCTXLib interfaces, against the stand-in for the
 // host's controls in stubs/. On Windows, the controls would be the host's own (new BuchungClass()).
 using System;
 using System.Globalization;
@@ -20,7 +20,7 @@ internal static class Program
         host.FormularAnmelden("Anlage EUER 2026", @"Formulare\EUER2026.xml",
             new Feld(112, "Betriebseinnahmen", "8400"), new Feld(136, "Computer", "0650"));
 
-        // Jobs 1 and 2: bookings and the document.
+        // Bookings and the document.
         Dokument dokument = neuesDokument;
         Buchung buchung = new BuchungStandIn(host);
         int maerz = dokument.NeueEinnahmenbuchungEinfuegen();
@@ -43,12 +43,12 @@ internal static class Program
         buchung.SpeichereBenutzerdefWert("Beispiel", "Notiz", "Garantie bis 2029");
         Console.WriteLine($"Plug-in-Werte: Dokument {dokument.HoleBenutzerdefWert("Beispiel", "Geprueft")}, Buchung {buchung.HoleBenutzerdefWert("Beispiel", "Notiz")}");
 
-        // Job 3: settings.
+        // Settings.
         Einstellung einstellung = new EinstellungStandIn(host);
         einstellung.SpeichereEinstellung("Steuernummer", "12/345/67890");
         Console.WriteLine($"Einstellungen: Steuernummer {einstellung.HoleEinstellung("Steuernummer")}, nie gespeichert '{einstellung.HoleEinstellung("Finanzamt")}'");
 
-        // Job 4: forms.
+        // Forms.
         Formular formular = new FormularStandIn(host);
         formular.SetzeDokumentID(dokID);
         string gewaehlt = "";
@@ -70,7 +70,7 @@ internal static class Program
         }
         Console.WriteLine($"Voranmeldungszeitraum: {formular.HoleVoranmeldungszeitraum()}");
 
-        // Job 5: the about boxes.
+        // The about boxes.
         buchung.AboutBox();
         dokument.AboutBox();
         einstellung.AboutBox();

@@ -7,7 +7,8 @@ using EASYCTXLib;
 using Xunit;
 
 /// <summary>
-/// Job 6. Mono's AxHost attaches no control, so only the unattached path runs here.
+/// The booking control on a form. Mono's AxHost attaches no control, so only the unattached path
+/// runs here.
 /// </summary>
 public class AxBuchungTests
 {

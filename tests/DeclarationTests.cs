@@ -6,7 +6,7 @@ using EASYCTXLib;
 using Xunit;
 
 /// <summary>
-/// Jobs 1 to 5 on Windows: each call goes through IDispatch by DispId, the cast to an interface
+/// The four controls on Windows: each call goes through IDispatch by DispId, the cast to an interface
 /// asks for its GUID, and `new Buchung()` finds its class through CoClass.
 /// </summary>
 public class DeclarationTests
